@@ -22,7 +22,7 @@ namespace Ping.EntityFramework.BaseSystem.Entity.Example
             {
                 var columns = type.GetProperties()
                     .Select(p => new { p.Name, Column = p.GetCustomAttribute<SugarColumn>() })
-                    .Where(p => p.Column != null);
+                    .Where(p => p.Column != null).ToList();
                 var keys = columns.Where(p => p.Column.IsPrimaryKey)
                     .Select(p => p.Column.IsIdentity ? p.Name + " (identity)" : p.Name);
                 var ignored = columns.Where(p => p.Column.IsIgnore).Select(p => p.Name);
